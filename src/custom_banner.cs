@@ -17,14 +17,14 @@ public class custom_banner : MonoBehaviour
 	public void screen_change()
 	{
 		// Hiding every banner first leaves exactly one visible.
-		foreach (GameObject gameObject in this.banners)
+		foreach (GameObject banner in this.banners)
 		{
-			gameObject.SetActive(false);
+			banner.SetActive(false);
 		}
-		// Random.Range with int bounds excludes the max, so num stays in 0..Length-1; an empty
+		// Random.Range with int bounds excludes the max, so index stays in 0..Length-1; an empty
 		// banners array makes Length 0 and the index below throws.
-		int num = UnityEngine.Random.Range(0, this.banners.Length);
-		this.banners[num].SetActive(true);
+		int index = UnityEngine.Random.Range(0, this.banners.Length);
+		this.banners[index].SetActive(true);
 	}
 
 	private void OnDisable()
