@@ -11,7 +11,7 @@ public class custom_banner : MonoBehaviour
 
 	public void close_btn_banner()
 	{
-		base.gameObject.SetActive(false);
+		this.gameObject.SetActive(false);
 	}
 
 	public void screen_change()
@@ -29,12 +29,12 @@ public class custom_banner : MonoBehaviour
 
 	private void OnDisable()
 	{
-		base.StopAllCoroutines();
+		this.StopAllCoroutines();
 	}
 
 	private void OnApplicationQuit()
 	{
-		base.StopAllCoroutines();
+		this.StopAllCoroutines();
 	}
 
 	public void more_game_pressed_1()
